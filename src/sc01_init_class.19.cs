@@ -9,29 +9,7 @@
  */
 using UnityEngine;
 
-public class sc01_init_class : MonoBehaviour {
-
-	/// <summary>
-	/// Shared level state that this class only writes into; it must be assigned before
-	/// sc01_init_level_19 runs, or every access below fails.
-	/// </summary>
-	sc01_control_class Pcntr;
-	
-	/// <summary>
-	/// Loop counter kept as a field and reused by every loop in the method, so no loop may rely on
-	/// its value after another loop starts.
-	/// </summary>
-	int i;
-
-	/// <summary>
-	/// Per-section camera codes indexed 1..146; the array must hold at least 147 entries, and index
-	/// 0 is never written here.
-	/// </summary>
-	public int[] camera_direction;
-	/// <summary>
-	/// Holds the latest random roll for the tile variation passes.
-	/// </summary>
-	int rand;
+public partial class sc01_init_class : MonoBehaviour {
 
 	/// <summary>
 	/// Buf_Index must have at least 3366 entries, because every full pass reads and writes cells 0

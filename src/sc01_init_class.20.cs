@@ -12,6 +12,10 @@ using UnityEngine;
 
 public partial class sc01_init_class : MonoBehaviour
 {
+	/// <summary>
+	/// Row stride of level 20's board: screen_size_x × num_screens_x (68).
+	/// </summary>
+	int maximin_cell_x { get { return Pcntr.screen_size_x * Pcntr.num_screens_x; } }
 	
 	/// <summary>
 	/// Fills shared level state and returns nothing. It uses the class fields i and rand as loop

@@ -26,9 +26,9 @@ public partial class sc01_init_class : MonoBehaviour {
         int rand;
 
 
-        // Arrays are reference types, so this local is the same array as Pcntr.camera_direction,
+        // Arrays are reference types, so this local is the same array as this.camera_direction,
         // and the writes near the end change the shared array.
-        int[] camera_direction = Pcntr.camera_direction;
+        int[] camera_direction = this.camera_direction;
 
         // num_screens_x is read again in the cleanup around 67 to get the row stride, so it has to
         // be set before that pass runs.

@@ -9,28 +9,7 @@
  */
 using UnityEngine;
 
-public class sc01_init_class : MonoBehaviour {
-	
-	/// <summary>
-	/// Controller whose grid and level fields the method fills; the method dereferences it on its
-	/// first line, so it must refer to an object before the call.
-	/// </summary>
-	sc01_control_class Pcntr;
-
-	/// <summary>
-	/// Loop counter reused by every loop in the method; each loop resets it, so no value carries
-	/// from one loop to the next.
-	/// </summary>
-	int i;
-	/// <summary>
-	/// Per-sub-level camera direction with values 1 to 4, written at indices 1 to 128; the array
-	/// must have at least 129 elements, and index 0 is not written here.
-	/// </summary>
-	public int[] camera_direction;
-	/// <summary>
-	/// Holds the latest random draw and is read only right after it is drawn.
-	/// </summary>
-	int rand;
+public partial class sc01_init_class : MonoBehaviour {
 
 	/// <summary>
 	/// Rebuilds the whole grid on each call, since the first loop overwrites all 2244 cells; the
