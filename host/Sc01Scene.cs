@@ -270,6 +270,8 @@ public class Sc01Scene
                 ManagerShop.CreateShopMainMenu(2, 3, new Vector3(c.x - 6, c.y + 3, 3), 1.5f, 1.5f, ManagerShop.En_DirectOpenSubMenu.down);
                 return "shop: " + ManagerShop.ListOfShopCells.Count + " cells, coins " + ManagerMoneyControl.GetTotalValue();
             case "open":
+                PointAt(ManagerShop.ListOfShopCells[I(a[1])].transform.position);
+                StubPlayer.Frame();
                 Click(ManagerShop.ArraySubMenuLists[I(a[1]) / 3, I(a[1]) % 3][0]);
                 return "submenu of cell " + a[1] + " open: " + ManagerShop.ListOfShopCells[I(a[1])].GetComponent<image_cell_shop_class>().bSubMenuOpened;
             case "buy":
