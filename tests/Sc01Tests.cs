@@ -1,0 +1,263 @@
+/*
+ * Tests of scene sc01, run through the host example's scene setup and commands. The stand-in
+ * player is static, so the tests run one at a time.
+ */
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class Sc01Tests
+{
+    static Sc01Tests()
+    {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "sc01-tests-" + Environment.ProcessId));
+    }
+
+    /// <summary>Level n chosen from the level menu, with a fresh carried state and a fixed seed.</summary>
+    static Sc01Scene Level(int n, int killCharges = 3)
+    {
+        ManagerGlobaLFunc.PStrCurThrowScenes = new StructCurThrowScenes { num_kill_color = killCharges };
+        UnityEngine.Random.InitState(n);
+        Sc01Scene s = Sc01Scene.Start(new[] { "level", n.ToString() });
+        s.WaitReady();
+        return s;
+    }
+
+    static IEnumerable<int> Window(sc01_control_class c)
+    {
+        for (int y = c.local_min_y; y <= c.local_max_y; y++)
+            for (int x = c.local_min_x; x <= c.local_max_x; x++)
+                yield return x + y * c.max_x;
+    }
+
+    /// <summary>
+    /// The first row run of n tiles in the window whose row below, one column past the run, is
+    /// still in the window; the run's cells all get the first one's colour.
+    /// </summary>
+    static int[] Run(sc01_control_class c, int n)
+    {
+        for (int y = c.local_min_y; y < c.local_max_y; y++)
+            for (int x = c.local_min_x; x + n <= c.local_max_x; x++)
+            {
+                int[] cells = Enumerable.Range(x + y * c.max_x, n).ToArray();
+                if (cells.All(q => c.Buf_Index[q] > 0 && c.Buf_Index[q] < 40))
+                {
+                    foreach (int q in cells) c.Buf_Index[q] = c.Buf_Index[cells[0]];
+                    return cells;
+                }
+            }
+        throw new InvalidOperationException("no run of " + n + " tiles in the window");
+    }
+
+    static void Drag(Sc01Scene s, int[] cells)
+    {
+        sc01_control_class c = s.Control;
+        s.Command("press " + cells[0] % c.max_x + " " + cells[0] / c.max_x);
+        foreach (int q in cells.Skip(1)) s.Command("drag " + q % c.max_x + " " + q / c.max_x);
+        s.Command("release");
+        s.WaitReady();
+    }
+
+    static void ClearWalls(sc01_control_class c)
+    {
+        foreach (int q in Window(c))
+            if (c.Buf_Index[q] >= 60 && c.Buf_Index[q] <= 79) c.Buf_Index[q] = 1;
+    }
+
+    [Fact]
+    public void Level1StartsWithItsBoardBuilt()
+    {
+        Sc01Scene s = Level(1);
+        Assert.Contains(Window(s.Control), q => s.Control.Buf_Index[q] > 0 && s.Control.Buf_Index[q] < 40 && s.Control.mas_fishka[q] != null);
+        Assert.EndsWith("level 1 sub_level 1/" + s.Control.max_sub_level + " kill_color 3", s.Board());
+        Assert.False(s.TriggerLock.activeSelf);
+    }
+
+    [Fact]
+    public void EveryLevelStartsWithBoardAndStages()
+    {
+        for (int n = 1; n <= 25; n++)
+        {
+            Sc01Scene s = Level(n);
+            Assert.Equal(n, s.Control.level);
+            Assert.True(s.Control.max_sub_level > 0, "level " + n);
+            Assert.True(Window(s.Control).Count(q => s.Control.Buf_Index[q] > 0 && s.Control.Buf_Index[q] < 40) >= 3, "level " + n);
+        }
+    }
+
+    [Fact]
+    public void PlainChainClearsAndTheColumnsRefill()
+    {
+        Sc01Scene s = Level(1);
+        int[] run = Run(s.Control, 3);
+        GameObject[] tiles = run.Select(q => s.Control.mas_fishka[q]).ToArray();
+        Drag(s, run);
+        Assert.All(tiles, t => Assert.True(t == null));
+        Assert.DoesNotContain(Window(s.Control), q => s.Control.Buf_Index[q] == 0);
+        Assert.All(run, q => Assert.NotNull(s.Control.mas_fishka[q]));
+        Assert.False(s.TriggerLock.activeSelf);
+    }
+
+    [Fact]
+    public void ShortChainHitsOnlyTheWallsNextToIt()
+    {
+        Sc01Scene s = Level(1);
+        sc01_control_class c = s.Control;
+        int[] run = Run(c, 3);
+        int first = run[0] + c.max_x, last = run[2] + c.max_x, diagonal = last + 1;
+        c.Buf_Index[first] = 64;
+        c.Buf_Index[last] = 62;
+        c.Buf_Index[diagonal] = 62;
+        Drag(s, run);
+        Assert.InRange(c.Buf_Index[first], 1, 39);
+        Assert.Equal(61, c.Buf_Index[last]);
+        Assert.Equal(62, c.Buf_Index[diagonal]);
+    }
+
+    [Fact]
+    public void ChainOfFiveEndsInABombAroundItsLastTile()
+    {
+        Sc01Scene s = Level(1);
+        sc01_control_class c = s.Control;
+        int[] run = Run(c, 5);
+        int diagonal = run[4] + c.max_x + 1, beyond = run[4] + 2;
+        c.Buf_Index[diagonal] = 62;
+        c.Buf_Index[beyond] = 62;
+        Drag(s, run);
+        Assert.Equal(run[4], c.Index_Place);
+        Assert.Equal(61, c.Buf_Index[diagonal]);
+        Assert.Equal(62, c.Buf_Index[beyond]);
+    }
+
+    [Fact]
+    public void KillColourClearsThatColourAndSpendsACharge()
+    {
+        Sc01Scene s = Level(1);
+        int colour = s.Control.Buf_Index[Window(s.Control).First(q => s.Control.Buf_Index[q] > 0 && s.Control.Buf_Index[q] < 40)];
+        GameObject[] tiles = Window(s.Control).Where(q => s.Control.Buf_Index[q] == colour).Select(q => s.Control.mas_fishka[q]).ToArray();
+        Assert.Equal("kill colour " + colour + ", charges left 2", s.Command("kill " + colour));
+        s.WaitReady();
+        Assert.All(tiles, t => Assert.True(t == null));
+        Assert.Equal(2, ManagerGlobaLFunc.PStrCurThrowScenes.num_kill_color);
+    }
+
+    [Fact]
+    public void KillColourButtonsStayHiddenWithNoCharges()
+    {
+        Sc01Scene s = Level(1, killCharges: 0);
+        Assert.All(s.KillColorButtons, b => Assert.False(b.activeSelf));
+        Assert.Equal("kill colour 1, charges left 0", s.Command("kill 1"));
+    }
+
+    [Fact]
+    public void ClearedStageStepsTheWindowToTheNextSubLevel()
+    {
+        Sc01Scene s = Level(1);
+        sc01_control_class c = s.Control;
+        int minX = c.local_min_x, minY = c.local_min_y;
+        Vector3 camera = s.Camera.transform.position;
+        ClearWalls(c);
+        Drag(s, Run(c, 3));
+        Assert.Equal(2, c.sub_level);
+        Assert.Equal(2, ManagerGlobaLFunc.PStrCurThrowScenes.sub_level);
+        Assert.True(c.local_min_x != minX || c.local_min_y != minY);
+        Assert.NotEqual(camera, s.Camera.transform.position);
+    }
+
+    [Fact]
+    public void LastStageWinsTheLevelAndTheNextOneStarts()
+    {
+        Sc01Scene s = Level(1);
+        sc01_control_class c = s.Control;
+        c.sub_level = c.max_sub_level;
+        ClearWalls(c);
+        Drag(s, Run(c, 3));
+        Assert.Equal(2, UserDefinedClass.PStrSave_scene_main_menu.AchievStates[0]);
+        Assert.Equal(1, UserDefinedClass.PStrSave_scene_main_menu.AchievStates[1]);
+        StubPlayer.Run(6f);
+        s.WaitReady();
+        Assert.Equal(2, c.level);
+        Assert.Equal(1, c.sub_level);
+        Assert.Contains(Window(c), q => c.Buf_Index[q] > 0 && c.Buf_Index[q] < 40 && c.mas_fishka[q] != null);
+    }
+
+    [Fact]
+    public void WinningLevel25ShowsExcellentAndGoesToTheMainMenu()
+    {
+        Sc01Scene s = Level(25);
+        sc01_control_class c = s.Control;
+        ManagerDialog.EndDialogObj = null;
+        c.sub_level = c.max_sub_level;
+        ClearWalls(c);
+        Drag(s, Run(c, 3));
+        Assert.Equal(2, UserDefinedClass.PStrSave_scene_main_menu.AchievStates[24]);
+        Assert.NotEmpty(ManagerDialog.EndDialogObj.GetComponent<TextMesh>().text);
+        StubPlayer.Run(5f);
+        Assert.Equal("main_menu", SceneManager.GetActiveScene().name);
+    }
+
+    [Fact]
+    public void SavedBoardComesBackOnResume()
+    {
+        Sc01Scene s = Level(3);
+        Drag(s, Run(s.Control, 3));
+        string board = s.Board();
+        s.Command("save");
+        ManagerGlobaLFunc.PStrCurThrowScenes = new StructCurThrowScenes();
+        Sc01Scene resumed = Sc01Scene.Start(new[] { "resume" });
+        resumed.WaitReady();
+        Assert.Equal(board, resumed.Board());
+    }
+
+    [Fact]
+    public void HelpWrapsItsTextAndAClickClosesIt()
+    {
+        Sc01Scene s = Level(1);
+        string[] lines = s.Command("help").Split('\n');
+        Assert.True(lines.Length > 8);
+        foreach (Transform line in s.HelpPanel.transform) Assert.True(line.GetComponent<MeshRenderer>().bounds.size.x < 6.534f);
+        Assert.Equal("help closed", s.Command("page"));
+    }
+
+    [Fact]
+    public void ShopBuysWithEnoughCoinsAndSavesIt()
+    {
+        Sc01Scene s = Level(1);
+        ManagerMoneyControl.SetTotalValue(500);
+        s.Command("shop");
+        s.Command("open 0");
+        Assert.Equal("cell 0 item 1 bought: True, coins 300", s.Command("buy 0 1"));
+        Assert.Contains("<ListLastBuyed>", File.ReadAllText(ManagerGlobaLFunc.SaveFilePath));
+    }
+
+    [Fact]
+    public void ShopRefusesWithTooFewCoins()
+    {
+        Sc01Scene s = Level(1);
+        ManagerMoneyControl.SetTotalValue(50);
+        s.Command("shop");
+        s.Command("open 1");
+        Assert.Equal("cell 1 item 2 bought: False, coins 50", s.Command("buy 1 2"));
+    }
+
+    [Fact]
+    public void BandMoveReportsItsEnd()
+    {
+        Assert.Equal("band at x 4.00, move ended: True", Level(1).Command("band 4"));
+    }
+
+    [Fact]
+    public void MissingXmlTagReportsFailure()
+    {
+        xml_processing.ReadTagFromXmlFile(En_typeXml.notes, "text_level");
+        Assert.True(xml_processing.GetLastXmlOperState());
+        xml_processing.ReadTagFromXmlFile(En_typeXml.notes, "no_such_tag");
+        Assert.False(xml_processing.GetLastXmlOperState());
+    }
+}
