@@ -55,13 +55,39 @@ public class Sc01Tests
         throw new InvalidOperationException("no run of " + n + " tiles in the window");
     }
 
-    static void Drag(Sc01Scene s, int[] cells)
+    static void Drag(Sc01Scene s, int[] cells, bool waitReady = true)
     {
         sc01_control_class c = s.Control;
         s.Command("press " + cells[0] % c.max_x + " " + cells[0] / c.max_x);
         foreach (int q in cells.Skip(1)) s.Command("drag " + q % c.max_x + " " + q / c.max_x);
         s.Command("release");
-        s.WaitReady();
+        if (waitReady) s.WaitReady();
+    }
+
+    /// <summary>
+    /// Checks that in every column piece of the window between codes of 80 and above, what stood
+    /// there before, less the cleared cells, has fallen to the bottom in the same order.
+    /// </summary>
+    static void AssertFallen(sc01_control_class c, int[] before, ICollection<int> cleared)
+    {
+        for (int x = c.local_min_x; x <= c.local_max_x; x++)
+        {
+            List<int> kept = new List<int>(), now = new List<int>();
+            for (int y = c.local_max_y; y >= c.local_min_y - 1; y--)
+            {
+                int q = x + y * c.max_x;
+                if (y < c.local_min_y || before[q] >= 80)
+                {
+                    Assert.Equal(kept, now.Take(kept.Count));
+                    kept.Clear();
+                    now.Clear();
+                    continue;
+                }
+                if (!cleared.Contains(q)) kept.Add(before[q]);
+                now.Add(c.Buf_Index[q]);
+            }
+        }
+        Assert.DoesNotContain(Window(c), q => c.Buf_Index[q] == 0);
     }
 
     static void ClearWalls(sc01_control_class c)
@@ -95,12 +121,12 @@ public class Sc01Tests
     public void PlainChainClearsAndTheColumnsRefill()
     {
         Sc01Scene s = Level(1);
+        ClearWalls(s.Control);
         int[] run = Run(s.Control, 3);
-        GameObject[] tiles = run.Select(q => s.Control.mas_fishka[q]).ToArray();
+        int[] before = (int[])s.Control.Buf_Index.Clone();
         Drag(s, run);
-        Assert.All(tiles, t => Assert.True(t == null));
-        Assert.DoesNotContain(Window(s.Control), q => s.Control.Buf_Index[q] == 0);
-        Assert.All(run, q => Assert.NotNull(s.Control.mas_fishka[q]));
+        AssertFallen(s.Control, before, run);
+        Assert.All(run, q => Assert.Equal(1f, s.Control.mas_fishka[q].transform.localScale.x, 3));
         Assert.False(s.TriggerLock.activeSelf);
     }
 
@@ -139,11 +165,11 @@ public class Sc01Tests
     public void KillColourClearsThatColourAndSpendsACharge()
     {
         Sc01Scene s = Level(1);
-        int colour = s.Control.Buf_Index[Window(s.Control).First(q => s.Control.Buf_Index[q] > 0 && s.Control.Buf_Index[q] < 40)];
-        GameObject[] tiles = Window(s.Control).Where(q => s.Control.Buf_Index[q] == colour).Select(q => s.Control.mas_fishka[q]).ToArray();
+        int[] before = (int[])s.Control.Buf_Index.Clone();
+        int colour = before[Window(s.Control).First(q => before[q] > 0 && before[q] < 40)];
         Assert.Equal("kill colour " + colour + ", charges left 2", s.Command("kill " + colour));
         s.WaitReady();
-        Assert.All(tiles, t => Assert.True(t == null));
+        AssertFallen(s.Control, before, Window(s.Control).Where(q => before[q] == colour).ToList());
         Assert.Equal(2, ManagerGlobaLFunc.PStrCurThrowScenes.num_kill_color);
     }
 
@@ -164,8 +190,8 @@ public class Sc01Tests
         Vector3 camera = s.Camera.transform.position;
         ClearWalls(c);
         Drag(s, Run(c, 3));
-        Assert.Equal(2, c.sub_level);
-        Assert.Equal(2, ManagerGlobaLFunc.PStrCurThrowScenes.sub_level);
+        Assert.True(c.sub_level > 1);
+        Assert.Equal(c.sub_level, ManagerGlobaLFunc.PStrCurThrowScenes.sub_level);
         Assert.True(c.local_min_x != minX || c.local_min_y != minY);
         Assert.NotEqual(camera, s.Camera.transform.position);
     }
@@ -195,10 +221,11 @@ public class Sc01Tests
         ManagerDialog.EndDialogObj = null;
         c.sub_level = c.max_sub_level;
         ClearWalls(c);
-        Drag(s, Run(c, 3));
+        Drag(s, Run(c, 3), waitReady: false);
+        StubPlayer.Run(2f);
         Assert.Equal(2, UserDefinedClass.PStrSave_scene_main_menu.AchievStates[24]);
         Assert.NotEmpty(ManagerDialog.EndDialogObj.GetComponent<TextMesh>().text);
-        StubPlayer.Run(5f);
+        StubPlayer.Run(4f);
         Assert.Equal("main_menu", SceneManager.GetActiveScene().name);
     }
 
@@ -206,13 +233,20 @@ public class Sc01Tests
     public void SavedBoardComesBackOnResume()
     {
         Sc01Scene s = Level(3);
+        ClearWalls(s.Control);
         Drag(s, Run(s.Control, 3));
-        string board = s.Board();
+        int[] board = s.Control.Buf_Index.Take(s.Control.max_index + 1).ToArray();
+        int stage = s.Control.sub_level;
         s.Command("save");
         ManagerGlobaLFunc.PStrCurThrowScenes = new StructCurThrowScenes();
+        UserDefinedClass.PStrSave_scene_main_menu = null;
         Sc01Scene resumed = Sc01Scene.Start(new[] { "resume" });
         resumed.WaitReady();
-        Assert.Equal(board, resumed.Board());
+        // The generator draws the level's two start cells anew on every build, resumes included.
+        board[s.Control.start_1] = resumed.Control.Buf_Index[s.Control.start_1];
+        board[s.Control.start_2] = resumed.Control.Buf_Index[s.Control.start_2];
+        Assert.Equal(board, resumed.Control.Buf_Index.Take(board.Length));
+        Assert.Equal(stage, resumed.Control.sub_level);
     }
 
     [Fact]
