@@ -12,8 +12,14 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class Sc01Tests
+public class Sc01Tests : IDisposable
 {
+    /// <summary>No script message may have thrown while a test ran.</summary>
+    public void Dispose()
+    {
+        Assert.Empty(StubPlayer.Errors);
+    }
+
     static Sc01Tests()
     {
         Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(Path.GetTempPath(), "sc01-tests-" + Environment.ProcessId));
@@ -146,19 +152,55 @@ public class Sc01Tests
         Assert.Equal(62, c.Buf_Index[diagonal]);
     }
 
-    [Fact]
-    public void ChainOfFiveEndsInABombAroundItsLastTile()
+    static bool Free(sc01_control_class c, int x, int y)
+    {
+        int code = c.Buf_Index[x + y * c.max_x];
+        return x >= c.local_min_x && x <= c.local_max_x && y >= c.local_min_y && y <= c.local_max_y && code > 0 && code < 80;
+    }
+
+    /// <summary>
+    /// A chain of n cells, n - 1 along a row and the last one below the row's end, where every
+    /// cell at the given offsets from the last one is free; the chain's cells all get colour 1.
+    /// </summary>
+    static int[] Hook(sc01_control_class c, int n, params int[] offsets)
+    {
+        for (int y = c.local_min_y; y < c.local_max_y; y++)
+            for (int x = c.local_min_x; x + n - 2 <= c.local_max_x; x++)
+            {
+                int lastX = x + n - 2, lastY = y + 1;
+                if (Enumerable.Range(x, n - 1).All(cx => Free(c, cx, y)) && Free(c, lastX, lastY)
+                    && Enumerable.Range(0, offsets.Length / 2).All(o => Free(c, lastX + offsets[2 * o], lastY + offsets[2 * o + 1])))
+                {
+                    int[] cells = Enumerable.Range(x + y * c.max_x, n - 1).Append(lastX + lastY * c.max_x).ToArray();
+                    foreach (int q in cells) c.Buf_Index[q] = 1;
+                    return cells;
+                }
+            }
+        throw new InvalidOperationException("no room for a chain of " + n);
+    }
+
+    /// <summary>
+    /// Chains of 5, 8, 11 and 14 fire a bomb (3×3), lightning (row and column), dynamite (5×5) and
+    /// a nuclear blast (7×7) at their last tile: a wall inside the blast loses a layer, one just
+    /// outside it keeps its own.
+    /// </summary>
+    [Theory]
+    [InlineData(5, -1, 1, -2, 0)]
+    [InlineData(8, -3, 0, -1, 1)]
+    [InlineData(11, -2, 2, -3, 0)]
+    [InlineData(14, -3, 3, -4, 0)]
+    public void LongChainFiresItsSpecialAroundTheLastTile(int length, int hitX, int hitY, int missX, int missY)
     {
         Sc01Scene s = Level(1);
         sc01_control_class c = s.Control;
-        int[] run = Run(c, 5);
-        int diagonal = run[4] + c.max_x + 1, beyond = run[4] + 2;
-        c.Buf_Index[diagonal] = 62;
-        c.Buf_Index[beyond] = 62;
-        Drag(s, run);
-        Assert.Equal(run[4], c.Index_Place);
-        Assert.Equal(61, c.Buf_Index[diagonal]);
-        Assert.Equal(62, c.Buf_Index[beyond]);
+        int[] chain = Hook(c, length, hitX, hitY, missX, missY);
+        int last = chain[length - 1], hit = last + hitX + hitY * c.max_x, miss = last + missX + missY * c.max_x;
+        c.Buf_Index[hit] = 62;
+        c.Buf_Index[miss] = 62;
+        Drag(s, chain);
+        Assert.Equal(last, c.Index_Place);
+        Assert.Equal(61, c.Buf_Index[hit]);
+        Assert.Equal(62, c.Buf_Index[miss]);
     }
 
     [Fact]
