@@ -42,6 +42,12 @@ public class Sc01Tests : IDisposable
                 yield return x + y * c.max_x;
     }
 
+    /// <summary>True when cell q holds a tile that a press can take (codes 1–39).</summary>
+    static bool Tile(sc01_control_class c, int q)
+    {
+        return c.Buf_Index[q] > 0 && c.Buf_Index[q] < 40;
+    }
+
     /// <summary>
     /// The first row run of n tiles in the window whose row below, one column past the run, is
     /// still in the window; the run's cells all get the first one's colour.
@@ -52,7 +58,7 @@ public class Sc01Tests : IDisposable
             for (int x = c.local_min_x; x + n <= c.local_max_x; x++)
             {
                 int[] cells = Enumerable.Range(x + y * c.max_x, n).ToArray();
-                if (cells.All(q => c.Buf_Index[q] > 0 && c.Buf_Index[q] < 40))
+                if (cells.All(q => Tile(c, q)))
                 {
                     foreach (int q in cells) c.Buf_Index[q] = c.Buf_Index[cells[0]];
                     return cells;
@@ -106,7 +112,7 @@ public class Sc01Tests : IDisposable
     public void Level1StartsWithItsBoardBuilt()
     {
         Sc01Scene s = Level(1);
-        Assert.Contains(Window(s.Control), q => s.Control.Buf_Index[q] > 0 && s.Control.Buf_Index[q] < 40 && s.Control.mas_fishka[q] != null);
+        Assert.Contains(Window(s.Control), q => Tile(s.Control, q) && s.Control.mas_fishka[q] != null);
         Assert.EndsWith("level 1 sub_level 1/" + s.Control.max_sub_level + " kill_color 3", s.Board());
         Assert.False(s.TriggerLock.activeSelf);
     }
@@ -119,7 +125,7 @@ public class Sc01Tests : IDisposable
             Sc01Scene s = Level(n);
             Assert.Equal(n, s.Control.level);
             Assert.True(s.Control.max_sub_level > 0, "level " + n);
-            Assert.True(Window(s.Control).Count(q => s.Control.Buf_Index[q] > 0 && s.Control.Buf_Index[q] < 40) >= 3, "level " + n);
+            Assert.True(Window(s.Control).Count(q => Tile(s.Control, q)) >= 3, "level " + n);
         }
     }
 
@@ -208,7 +214,7 @@ public class Sc01Tests : IDisposable
     {
         Sc01Scene s = Level(1);
         int[] before = (int[])s.Control.Buf_Index.Clone();
-        int colour = before[Window(s.Control).First(q => before[q] > 0 && before[q] < 40)];
+        int colour = before[Window(s.Control).First(q => Tile(s.Control, q))];
         Assert.Equal("kill colour " + colour + ", charges left 2", s.Command("kill " + colour));
         s.WaitReady();
         AssertFallen(s.Control, before, Window(s.Control).Where(q => before[q] == colour).ToList());
@@ -252,7 +258,7 @@ public class Sc01Tests : IDisposable
         s.WaitReady();
         Assert.Equal(2, c.level);
         Assert.Equal(1, c.sub_level);
-        Assert.Contains(Window(c), q => c.Buf_Index[q] > 0 && c.Buf_Index[q] < 40 && c.mas_fishka[q] != null);
+        Assert.Contains(Window(c), q => Tile(c, q) && c.mas_fishka[q] != null);
     }
 
     [Fact]
