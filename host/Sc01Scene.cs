@@ -4,6 +4,7 @@
  * the mouse events and calls that Unity and the rest of the game would send.
  */
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Text;
@@ -13,7 +14,7 @@ using UnityEngine.SceneManagement;
 public class Sc01Scene
 {
     public sc01_control_class Control;
-    public GameObject Camera, HelpPanel, TriggerLock;
+    public GameObject Camera, HelpPanel, TriggerLock, Band;
     public GameObject[] KillColorButtons = new GameObject[5];
 
     static Sprite Sp(string name) { return Resources.Load<Sprite>("Images/" + name); }
@@ -223,11 +224,29 @@ public class Sc01Scene
 
     static int I(string s) { return int.Parse(s, CultureInfo.InvariantCulture); }
 
-    /// <summary>Runs one typed command and returns what it prints.</summary>
+    static readonly Dictionary<string, string> Usage = new Dictionary<string, string>
+    {
+        { "press", "press X Y" }, { "drag", "drag X Y" }, { "wait", "wait S" }, { "kill", "kill C (1-5)" },
+        { "coins", "coins N" }, { "open", "open CELL" }, { "buy", "buy CELL ITEM" }, { "band", "band N X" },
+    };
+
+    /// <summary>Runs one typed command and returns what it prints, or its usage line when its arguments are missing or bad.</summary>
     public string Command(string line)
     {
         string[] a = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
         if (a.Length == 0) return string.Empty;
+        try
+        {
+            return Command(a);
+        }
+        catch (Exception e) when (Usage.ContainsKey(a[0]) && (e is FormatException || e is OverflowException || e is IndexOutOfRangeException || e is ArgumentOutOfRangeException))
+        {
+            return "usage: " + Usage[a[0]];
+        }
+    }
+
+    string Command(string[] a)
+    {
         switch (a[0])
         {
             case "press":
@@ -280,10 +299,26 @@ public class Sc01Scene
                     if (go.name == "frame_submenu_shop_" + cell / 3 + "_" + cell % 3 + "_" + item) Click(go);
                 return "cell " + cell + " item " + item + " bought: " + ManagerShop.PStrSave_shop.ListShopCells[cell][item] + ", coins " + ManagerMoneyControl.GetTotalValue();
             case "band":
-                GameObject band = new GameObject("band_1");
-                band.AddComponent<ScrShotRendMenuClass>().StartHorizBandMove(float.Parse(a.Length > 1 ? a[1] : "4", CultureInfo.InvariantCulture));
+                float x = float.Parse(a[2], CultureInfo.InvariantCulture);
+                Band = new GameObject("band_" + I(a[1]));
+                Band.AddComponent<ScrShotRendMenuClass>().StartHorizBandMove(x);
                 StubPlayer.Run(0.5f);
-                return "band at x " + band.transform.position.x.ToString("F2", CultureInfo.InvariantCulture) + ", move ended: " + ManagerRenderMenuClass.bBandMoveEnded;
+                Band.SendMessage("OnEndPartOfScaleOpen");
+                Band.SendMessage("OnEndOfScaleOpen");
+                return "band " + a[1] + " at x " + Band.transform.position.x.ToString("F2", CultureInfo.InvariantCulture) + ", move ended: " + ManagerRenderMenuClass.bBandMoveEnded
+                    + ", part " + ManagerRenderMenuClass.LastOpenedPart + ", menu opened: " + ManagerRenderMenuClass.bMenuOpened;
+            case "close":
+                if (Band == null) return "no render menu open: band N X first";
+                Band.SendMessage("OnEndScaleFullImage");
+                return "menu opened: " + ManagerRenderMenuClass.bMenuOpened;
+            case "options":
+                GameObject options = new GameObject("BgOptionsMenu");
+                options.AddComponent<subbg_for_rend_menu_class>();
+                ControlMouseEvents.LockMouseEvent(ControlMouseEvents.En_typeLockMouse.all_but_opt_menu, null);
+                string open = "options open, mouse events from every layer: " + (Camera.GetComponent<Camera>().eventMask == -1);
+                options.SendMessage("OnBeforeClosing");
+                UnityEngine.Object.Destroy(options);
+                return open + "; options closed, mouse events from every layer: " + (Camera.GetComponent<Camera>().eventMask == -1);
             case "save":
                 ManagerGlobaLFunc.Instance.SaveGame();
                 return "saved to " + ManagerGlobaLFunc.SaveFilePath;
@@ -312,7 +347,7 @@ public class Sc01Scene
                 sb.Append(Control.Buf_Index[x + y * Control.max_x].ToString().PadLeft(3));
             sb.AppendLine();
         }
-        sb.Append("level " + Control.level + " sub_level " + Control.sub_level + "/" + Control.max_sub_level + " kill_color " + Control.num_kill_color);
+        sb.Append("window from column " + Control.local_min_x + " row " + Control.local_min_y + ", level " + Control.level + " sub_level " + Control.sub_level + "/" + Control.max_sub_level + " kill_color " + Control.num_kill_color);
         return sb.ToString();
     }
 }
@@ -321,7 +356,16 @@ public static class Program
 {
     public static int Main(string[] args)
     {
-        Sc01Scene scene = Sc01Scene.Start(args.Length > 0 ? args : new[] { "level", "1" });
+        Sc01Scene scene;
+        try
+        {
+            scene = Sc01Scene.Start(args.Length > 0 ? args : new[] { "level", "1" });
+        }
+        catch (InvalidOperationException e)
+        {
+            Console.Error.WriteLine(e.Message);
+            return 1;
+        }
         scene.WaitReady();
         Console.WriteLine(scene.Board());
         string line;

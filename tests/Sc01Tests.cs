@@ -328,10 +328,14 @@ public class Sc01Tests : IDisposable
         Assert.Equal("cell 1 item 2 bought: False, coins 50", s.Command("buy 1 2"));
     }
 
+    /// <summary>The render menu's band move and scale events, then the options menu's close unlocking the mouse.</summary>
     [Fact]
     public void BandMoveReportsItsEnd()
     {
-        Assert.Equal("band at x 4.00, move ended: True", Level(1).Command("band 4"));
+        Sc01Scene s = Level(1);
+        Assert.Equal("band 3 at x 4.00, move ended: True, part 3, menu opened: True", s.Command("band 3 4"));
+        Assert.Equal("menu opened: False", s.Command("close"));
+        Assert.Equal("options open, mouse events from every layer: False; options closed, mouse events from every layer: True", s.Command("options"));
     }
 
     [Fact]
