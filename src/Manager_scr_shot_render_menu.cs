@@ -101,9 +101,10 @@ public class ScrShotRendMenuClass : MonoBehaviour
                 return;
             }
             // Past the end, x is pinned to the target and the manager is notified.
-            // b_opening_horiz_bands stays true, so these lines also run on every later frame.
+            // b_opening_horiz_bands is cleared, so these lines run once per move.
             CurPos_v3.x = targetXpos;
             transform.position = CurPos_v3;
+            b_opening_horiz_bands = false;
             ManagerRenderMenuClass.CallOnEndMoveHorizBand();
             return;
         }
