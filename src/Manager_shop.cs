@@ -153,10 +153,10 @@ public static class ManagerShop
             {
                 //создаем облкт ячейки
                 BufPStructCellData = UserDefinedClass.GetShopCellMenuData(i * row + j);
-                // Save entries are appended only while the stored count differs from column*row.
+                // A save entry is appended only for a cell whose flat index is not yet stored.
                 // On a first 2×3 build, each of the six cells appends one entry, so the count
                 // reaches 6. A save that already holds 6 entries is used unchanged.
-                if (PStrSave_shop.ListShopCells.Count != column * row)
+                if (PStrSave_shop.ListShopCells.Count <= i * row + j)
                 {
                     n = BufPStructCellData.ArrayImageNameSubMenu.Length;
                     BufarrayData = new bool[n];
@@ -202,9 +202,12 @@ public static class ManagerShop
 
                 SpriteRendImgCell = objCell.AddComponent<SpriteRenderer>();
 
-                img_x2d = refAtlas_init.getUnityTexture(BufPStructCellData.ImageCellName);
+                if (refAtlas_init != null)
+                {
+                    img_x2d = refAtlas_init.getUnityTexture(BufPStructCellData.ImageCellName);
 
-                SpriteRendImgCell.sprite = Sprite.Create(img_x2d, new Rect(0f, 0f, img_x2d.width, img_x2d.height), rectPiv);
+                    SpriteRendImgCell.sprite = Sprite.Create(img_x2d, new Rect(0f, 0f, img_x2d.width, img_x2d.height), rectPiv);
+                }
                 // The cell image sits one unit farther along z than its frame and uses the same
                 // scale.
                 posObj.z += 1;
