@@ -1077,7 +1077,7 @@ public class sc01_control_class : sceneTemplateClass {
             start_am = local_min_x;
             finish_am = local_max_x - 8 - moving;
         } else {
-            start_m = local_min_y * max_x + local_min_x + 8 + moving;
+            start_m = local_min_y * max_x + local_min_x + 5 + moving;
             finish_m = local_max_y * max_x + local_max_x;
             start_am = local_min_x + 5 + moving;
             finish_am = local_max_x;
@@ -1398,8 +1398,7 @@ public class sc01_control_class : sceneTemplateClass {
     /// <summary>
     /// Highlights what still blocks the stage. Cells coded 60–79 in the checked part of the window
     /// get their frame shown and f_ramka_anim set, and cells coded 1–59 in the same part are
-    /// dimmed. The ranges follow sc01_control_comlete, except that for direction 4 the index sweep
-    /// starts at local_min_x+5+moving.
+    /// dimmed. The ranges follow sc01_control_comlete.
     /// </summary>
     public void sc01_glaz_processing() {
         int q, w;
@@ -1568,7 +1567,7 @@ public class sc01_control_class : sceneTemplateClass {
     public void sc01_board_all_processing() {
 
         for (int y = 0; y <= max_y - 2; y++) { //до предпоследнего уровня
-            for (int x = 0; x <= max_x; x++) {
+            for (int x = 0; x <= max_x - 1; x++) {
                 int tmp = y * max_x + x;
                 if (Buf_Index[tmp] >= 60 && Buf_Index[tmp] <= 79 && Buf_Index[tmp] != 67) {
                     //->
