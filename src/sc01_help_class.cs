@@ -158,7 +158,7 @@ public class sc01_help_class : MonoBehaviour {
 					gObj.transform.position = pos_v3;
 					gObj.transform.parent = this.gameObject.transform;
 					// Greedy fill from the first unplaced word j. Append the next word, render it,
-					// and keep it while the width stays under the limit. For example, with limit
+					// and keep it while the width stays under the limit or nothing fits yet. For example, with limit
 					// 6.534, if "a b c" measures 6.1 and "a b c d" measures 6.8, the line shows "a
 					// b c" and j and k both point at "d".
 					for (k = j; k < bufWords.Length; k++) {
@@ -170,7 +170,7 @@ public class sc01_help_class : MonoBehaviour {
 						tm.text = firstStepinRow;
 						// The width test reads the MeshRenderer bounds right after tm.text
 						// changes, so it relies on them already matching the candidate text.
-						if (mr.bounds.size.x < maxSizeHelpTextMg) {
+						if (mr.bounds.size.x < maxSizeHelpTextMg || String.IsNullOrEmpty(secondStepinRow) == true) {
 							j++;
 							secondStepinRow = firstStepinRow;
 						} else {
@@ -221,7 +221,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow = firstStepinRow + " " + bufWords[k];
 						}
 						tm.text = firstStepinRow;
-						if (mr.bounds.size.x < maxSizeHelpTextMg) {
+						if (mr.bounds.size.x < maxSizeHelpTextMg || String.IsNullOrEmpty(secondStepinRow) == true) {
 							j++;
 							secondStepinRow = firstStepinRow;
 						} else {
@@ -271,7 +271,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow = firstStepinRow + " " + bufWords[k];
 						}
 						tm.text = firstStepinRow;
-						if (mr.bounds.size.x < maxSizeHelpTextMg) {
+						if (mr.bounds.size.x < maxSizeHelpTextMg || String.IsNullOrEmpty(secondStepinRow) == true) {
 							j++;
 							secondStepinRow = firstStepinRow;
 						} else {
@@ -321,7 +321,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow = firstStepinRow + " " + bufWords[k];
 						}
 						tm.text = firstStepinRow;
-						if (mr.bounds.size.x < maxSizeHelpTextMg) {
+						if (mr.bounds.size.x < maxSizeHelpTextMg || String.IsNullOrEmpty(secondStepinRow) == true) {
 							j++;
 							secondStepinRow = firstStepinRow;
 						} else {
@@ -370,7 +370,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow = firstStepinRow + " " + bufWords[k];
 						}
 						tm.text = firstStepinRow;
-						if (mr.bounds.size.x < maxSizeHelpTextMg) {
+						if (mr.bounds.size.x < maxSizeHelpTextMg || String.IsNullOrEmpty(secondStepinRow) == true) {
 							j++;
 							secondStepinRow = firstStepinRow;
 						} else {
@@ -419,7 +419,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow = firstStepinRow + " " + bufWords[k];
 						}
 						tm.text = firstStepinRow;
-						if (mr.bounds.size.x < maxSizeHelpTextMg) {
+						if (mr.bounds.size.x < maxSizeHelpTextMg || String.IsNullOrEmpty(secondStepinRow) == true) {
 							j++;
 							secondStepinRow = firstStepinRow;
 						} else {
@@ -468,7 +468,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow = firstStepinRow + " " + bufWords[k];
 						}
 						tm.text = firstStepinRow;
-						if (mr.bounds.size.x < maxSizeHelpTextMg) {
+						if (mr.bounds.size.x < maxSizeHelpTextMg || String.IsNullOrEmpty(secondStepinRow) == true) {
 							j++;
 							secondStepinRow = firstStepinRow;
 						} else {
@@ -518,7 +518,7 @@ public class sc01_help_class : MonoBehaviour {
 							firstStepinRow = firstStepinRow + " " + bufWords[k];
 						}
 						tm.text = firstStepinRow;
-						if (mr.bounds.size.x < maxSizeHelpTextMg) {
+						if (mr.bounds.size.x < maxSizeHelpTextMg || String.IsNullOrEmpty(secondStepinRow) == true) {
 							j++;
 							secondStepinRow = firstStepinRow;
 						} else {
