@@ -114,8 +114,6 @@ public partial class sc01_init_class : MonoBehaviour {
 			index_temp = 69;
 		}
 
-		index_temp = 60;
-		
 		return index_temp;
 	}	
 	
