@@ -115,13 +115,13 @@ public class sc01_object_generator : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Repeats the scan while any triple is found. num_mas_equal is reset at the start of each
-	/// pass, so Buf_Equal is rebuilt rather than appended to.
+	/// Runs the scan once and sets F_sovpadenie if any triple is found. num_mas_equal is reset at
+	/// the start of the pass, so Buf_Equal is rebuilt rather than appended to.
 	/// </summary>
 	public void SovpadenieControl()
 	{
 		F_sovpadenie = 1;
-		while (F_sovpadenie == 1)
+		if (F_sovpadenie == 1)
 		{	
 			F_sovpadenie = 0;
 			Pcntr.num_mas_equal = 0;
