@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -244,6 +245,19 @@ public class Sc01Tests : IDisposable
         Assert.NotEqual(camera, s.Camera.transform.position);
     }
 
+    /// <summary>Level 10's stage 41 scrolls up, so its check takes columns from local_min_x+6 (moving is 1).</summary>
+    [Fact]
+    public void WallLeftInTheTopRowKeepsTheStage()
+    {
+        Sc01Scene s = Level(10);
+        sc01_control_class c = s.Control;
+        c.sub_level = 41;
+        ClearWalls(c);
+        c.Buf_Index[c.local_min_y * c.max_x + c.local_min_x + 6] = 60;
+        Drag(s, Run(c, 3));
+        Assert.Equal(41, c.sub_level);
+    }
+
     [Fact]
     public void LastStageWinsTheLevelAndTheNextOneStarts()
     {
@@ -305,6 +319,16 @@ public class Sc01Tests : IDisposable
         Assert.True(lines.Length > 8);
         foreach (Transform line in s.HelpPanel.transform) Assert.True(line.GetComponent<MeshRenderer>().bounds.size.x < 6.534f);
         Assert.Equal("help closed", s.Command("page"));
+    }
+
+    [Fact]
+    public void HelpPutsAWordWiderThanALineOnALineOfItsOwn()
+    {
+        Sc01Scene s = Level(1);
+        s.HelpPanel.GetComponent<sc01_help_class>().help_stroka_1.GetComponent<TextMesh>().characterSize = 2f;
+        Task<string> help = Task.Run(() => s.Command("help"));
+        Assert.True(help.Wait(TimeSpan.FromSeconds(10)));
+        Assert.Contains("colour", help.Result.Split('\n'));
     }
 
     [Fact]
